@@ -1,0 +1,41 @@
+namespace TelvoLin.BrisavioApiEmployee
+{
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+    using System.ServiceModel;
+    using System.ComponentModel;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [DebuggerStepThroughAttribute()]
+    [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="WageTax_Update_SE", WrapperNamespace="https://api.brisavio.nl/soap/v3/EmployeeService", IsWrapped=true)]
+    public class WageTax_Update_SERequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="https://api.brisavio.nl/soap/v3/EmployeeService")]
+        public TelvoLin.BrisavioApiEmployee.AuthHeaderWithDomain AuthHeaderWithDomain;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="https://api.brisavio.nl/soap/v3/EmployeeService", Order=0)]
+        public int EmployeeId;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="https://api.brisavio.nl/soap/v3/EmployeeService", Order=1)]
+        public TelvoLin.BrisavioApiEmployee.WageTaxSettingsSE WageTaxSettings;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="https://api.brisavio.nl/soap/v3/EmployeeService", Order=2)]
+        public int Period;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="https://api.brisavio.nl/soap/v3/EmployeeService", Order=3)]
+        public int Year;
+        
+        public WageTax_Update_SERequest() {
+        }
+        
+        public WageTax_Update_SERequest(TelvoLin.BrisavioApiEmployee.AuthHeaderWithDomain AuthHeaderWithDomain, int EmployeeId, TelvoLin.BrisavioApiEmployee.WageTaxSettingsSE WageTaxSettings, int Period, int Year) {
+            this.AuthHeaderWithDomain = AuthHeaderWithDomain;
+            this.EmployeeId = EmployeeId;
+            this.WageTaxSettings = WageTaxSettings;
+            this.Period = Period;
+            this.Year = Year;
+        }
+    }
+}

@@ -1,0 +1,31 @@
+#pragma warning disable 1591
+
+namespace TelvoLin.BrisavioApiEmployee
+{
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="DaysFixed_Set_Batch", WrapperNamespace="https://api.brisavio.nl/soap/v3/EmployeeService", IsWrapped=true)]
+    public class DaysFixed_Set_BatchRequest
+    {
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="https://api.brisavio.nl/soap/v3/EmployeeService")]
+        public TelvoLin.BrisavioApiEmployee.AuthHeaderWithDomain AuthHeaderWithDomain;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="https://api.brisavio.nl/soap/v3/EmployeeService", Order=0)]
+        public TelvoLin.BrisavioApiEmployee.DaysWorked[] EmployeesDaysWorked;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="https://api.brisavio.nl/soap/v3/EmployeeService", Order=1)]
+        public bool UnprotectedMode;
+        
+        public DaysFixed_Set_BatchRequest()
+        {
+        }
+        
+        public DaysFixed_Set_BatchRequest(TelvoLin.BrisavioApiEmployee.AuthHeaderWithDomain AuthHeaderWithDomain, TelvoLin.BrisavioApiEmployee.DaysWorked[] EmployeesDaysWorked, bool UnprotectedMode)
+        {
+            this.AuthHeaderWithDomain = AuthHeaderWithDomain;
+            this.EmployeesDaysWorked = EmployeesDaysWorked;
+            this.UnprotectedMode = UnprotectedMode;
+        }
+    }
+}
