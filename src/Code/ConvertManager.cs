@@ -445,6 +445,7 @@ namespace TelvoLin.Code
                         if (!boolValue)
                         {
                             i++;
+                            string originalDebiteurnr = table.Rows[indx]["Debiteurnr"].ToString();
                             if (!compNumbers.ContainsKey(table.Rows[indx]["Debiteurnr"].ToString()))
                             {
                                 compNumbers.Add(table.Rows[indx]["Debiteurnr"].ToString(), i.ToString());
@@ -455,7 +456,7 @@ namespace TelvoLin.Code
                             }
                             if (bhasBedrijfNr)
                             {
-                                table.Rows[indx]["Bedrijfnr"] = compNumbers[table.Rows[indx]["Bedrijfnr"].ToString()];
+                                table.Rows[indx]["Bedrijfnr"] = compNumbers[originalDebiteurnr];
                             }
                         }
                     }
@@ -520,7 +521,7 @@ namespace TelvoLin.Code
            
             labelActionResult.Text = @"Export finished successfully!";
             // tabelnaam, aantal rij
-            var lstTbls = databaseManager.GetFiles(connectionString, isolatedstorageKey);
+            databaseManager.GetFiles(connectionString, isolatedstorageKey);
            
             MessageBox.Show(@"Export finished successfully!");
         }
@@ -676,7 +677,7 @@ namespace TelvoLin.Code
             labelActionResult.Text = @"Export finished successfully!";
             
             // tabelnaam, aantal rij
-            var lstTbls = databaseManager.GetFiles(connectionString, isolatedstorageKey);
+            databaseManager.GetFiles(connectionString, isolatedstorageKey);
             MessageBox.Show(@"Export finished successfully!");
         }
 

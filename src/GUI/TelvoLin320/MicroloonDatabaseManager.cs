@@ -2,8 +2,6 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using System.IO;
-using TelvoLin.BrisavioAPI;
-using TelvoLin.BrisavioDAPI;
 
 namespace TelvoLin.Code
 {
@@ -420,6 +418,11 @@ namespace TelvoLin.Code
         public override DataTable GetVastLooncomponents(string connectionString, String isolatedstorageKey, DateTime? uitDienstDate)
         {
             return new DataTable();
+        }
+
+        public override DataTable GetTimeRegistration(decimal databaseVersion, string connectionString, string isolatedstorageKey)
+        {
+            throw new System.NotImplementedException();
         }
     }
 }

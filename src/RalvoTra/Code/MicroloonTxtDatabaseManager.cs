@@ -12,7 +12,7 @@ namespace TelvoLin.Code
     {
 
         public MicroloonTxtDatabaseManager(WorkMode workMode)
-            : base(workMode)
+            : base(workMode, ConvertorType.Microloon)
         { }
 
         private DataTable GetDataTable()
@@ -385,6 +385,11 @@ namespace TelvoLin.Code
             DataTable dt = new DataTable();
 
             return dt;
+        }
+
+        public override DataTable GetTimeRegistration(decimal databaseVersion, string connectionString, string isolatedstorageKey)
+        {
+            throw new System.NotImplementedException();
         }
     }
 }
