@@ -678,7 +678,7 @@ namespace TelvoLin.Code
 									        AND wnsalTemp.cdwerknemer = wndv.cdwerknemer AND wndv.dnstvolgnr=wnsalTemp.dnstvolgnr) 
                                     AND b.cdwerkgever = wg.cdwerkgever AND wn.proforma=0 AND b.cdtabel='FUNCWN' " + expression.ToString();
 
-                    if (this.WorkMode == WorkMode.DRAVINOR)
+                    if (this.WorkMode == WorkMode.DJL)
                     {
                         getCompanyDataSQL += @" UNION ALL 
                                 SELECT  DISTINCT (wg.waarde1 + wg.cdwerkgever) AS temp, wg.cdwerkgever as Debiteurnr, wg.waarde1 as CodeFunctie,
@@ -963,7 +963,7 @@ namespace TelvoLin.Code
             {
                 string variableQuery = "";
 
-                if (this.WorkMode != WorkMode.DRAVINOR)
+                if (this.WorkMode != WorkMode.DJL)
                 {
                     variableQuery = " wnsal.cdfunctie ";
                 }
@@ -1679,6 +1679,11 @@ namespace TelvoLin.Code
             }
 
             return value;
+        }
+
+        public override DataTable GetTimeRegistration(decimal databaseVersion, string connectionString, string isolatedstorageKey)
+        {
+            throw new NotImplementedException();
         }
     }
 }
