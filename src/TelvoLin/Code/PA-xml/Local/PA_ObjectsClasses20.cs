@@ -526,4 +526,104 @@ namespace TelvoLin.Domain.PAXml2_0
         /// <remarks/>
         KAPITAL,
     }
+
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlRootAttribute("paxml", Namespace = "", IsNullable = false)]
+    public partial class paxml {
+
+        /// <remarks/>
+        public headerTYPE header { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("person", IsNullable = false)]
+        public personTYPE[] personal { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlArrayItemAttribute("tidtrans", IsNullable = false)]
+        public tidtransTYPE[] tidtransaktioner { get; set; }
+    }
+
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    public partial class headerTYPE {
+
+        /// <remarks/>
+        public stringversionTYPE version { get; set; }
+
+        /// <remarks/>
+        public string foretagnamn { get; set; }
+
+        /// <remarks/>
+        public string foretagorgnr { get; set; }
+    }
+
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    public partial class personTYPE {
+
+        /// <remarks/>
+        public string fornamn { get; set; }
+
+        /// <remarks/>
+        public string efternamn { get; set; }
+
+        /// <remarks/>
+        public string postadress { get; set; }
+
+        /// <remarks/>
+        public string postnr { get; set; }
+
+        /// <remarks/>
+        public string ort { get; set; }
+
+        /// <remarks/>
+        public string epost { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType = "date")]
+        public System.DateTime anstdatum { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool anstdatumSpecified { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string anstid { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string persnr { get; set; }
+    }
+
+    /// <remarks/>
+    [System.SerializableAttribute()]
+    public partial class tidtransTYPE {
+
+        /// <remarks/>
+        public tidkodTYPE tidkod { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType = "date")]
+        public System.DateTime datum { get; set; }
+
+        /// <remarks/>
+        public decimal timmar { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool timmarSpecified { get; set; }
+
+        /// <remarks/>
+        public decimal dagar { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool dagarSpecified { get; set; }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string anstid { get; set; }
+    }
 }
