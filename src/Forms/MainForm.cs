@@ -76,6 +76,8 @@ namespace TelvoLin.Forms
         {
             switch (convertorType)
             {
+                case ConvertorType.Unit4:
+                    return new Unit4DatabaseManager(workMode);
                 case ConvertorType.Microloon:
                     if (connectionString.EndsWith(".txt", StringComparison.OrdinalIgnoreCase))
                     {
@@ -84,6 +86,8 @@ namespace TelvoLin.Forms
                     return new MicroloonDatabaseManager(workMode);
                 case ConvertorType.Lopac:
                     return new LopacDatabaseManager(workMode);
+                case ConvertorType.PAXml:
+                    return new PAXmlManager(workMode);
                 default:
                     throw new NotSupportedException(convertorType.ToString());
             }
