@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using TelvoLin.Code;
+using TelvoLin.Managers.Unit4Documents;
 
 namespace TelvoLin.Forms
 {
@@ -42,6 +43,10 @@ namespace TelvoLin.Forms
             buttonConnection.Click += (sender, e) => ShowConnectionForm();
             Button buttonBrowse = new Button { Text = "...", AutoSize = true };
             buttonBrowse.Click += ButtonBrowse_Click;
+            Button buttonSelections = new Button { Text = "Selections...", AutoSize = true };
+            buttonSelections.Click += (sender, e) => ShowSelectionsForm();
+            Button buttonLooncodes = new Button { Text = "Looncodes...", AutoSize = true };
+            buttonLooncodes.Click += (sender, e) => ShowLooncodesForm();
             Button buttonExport = new Button { Text = "Export", AutoSize = true };
             buttonExport.Click += (sender, e) => RunExport();
 
@@ -55,6 +60,8 @@ namespace TelvoLin.Forms
             panel.Controls.Add(new Label { Text = "Out of service after", AutoSize = true }, 0, 2);
             panel.Controls.Add(DateTimePickerUitDienst, 1, 2);
             panel.Controls.Add(CheckBoxDebiteurnrConversion, 1, 3);
+            panel.Controls.Add(buttonSelections, 2, 2);
+            panel.Controls.Add(buttonLooncodes, 2, 3);
             panel.Controls.Add(buttonExport, 1, 4);
             panel.Controls.Add(LabelStatus, 1, 5);
             panel.Controls.Add(ProgressBarExport, 1, 6);
@@ -77,6 +84,7 @@ namespace TelvoLin.Forms
             switch (convertorType)
             {
                 case ConvertorType.Unit4:
+                case ConvertorType.Unit4DocsFolder:
                     return new Unit4DatabaseManager(workMode);
                 case ConvertorType.Microloon:
                     if (connectionString.EndsWith(".txt", StringComparison.OrdinalIgnoreCase))
@@ -142,6 +150,39 @@ namespace TelvoLin.Forms
             }
         }
 
+        private bool CheckConnection()
+        {
+            if (ComboBoxSource.SelectedItem == null || string.IsNullOrEmpty(ConnectionString))
+            {
+                Utils.ShowWarningMessage("Connection", "Please choose the source system and fill in its connection.");
+                return false;
+            }
+            return true;
+        }
+
+        private void ShowSelectionsForm()
+        {
+            if (CheckConnection())
+            {
+                Dictionary<string, int> documentsCount = SelectedType == ConvertorType.Unit4DocsFolder ? new Unit4DocumentsFolderManager().GetCountOfDocuments(DocumentsConnectionString) : null;
+                using (SelectionsForm form = new SelectionsForm(CreateDatabaseManager(SelectedType, workMode, ConnectionString), ConnectionString, APISettings, documentsCount))
+                {
+                    form.ShowDialog(this);
+                }
+            }
+        }
+
+        private void ShowLooncodesForm()
+        {
+            if (CheckConnection())
+            {
+                using (LooncodesForm form = new LooncodesForm(CreateDatabaseManager(SelectedType, workMode, ConnectionString), ConnectionString))
+                {
+                    form.ShowDialog(this);
+                }
+            }
+        }
+
         private void ButtonBrowse_Click(object sender, EventArgs e)
         {
             using (SaveFileDialog dialog = new SaveFileDialog { Filter = "Excel workbook (*.xlsx)|*.xlsx", DefaultExt = "xlsx" })
@@ -158,9 +199,14 @@ namespace TelvoLin.Forms
         /// </summary>
         public void RunExport()
         {
-            if (ComboBoxSource.SelectedItem == null || string.IsNullOrEmpty(ConnectionString))
+            if (!CheckConnection())
             {
-                Utils.ShowWarningMessage("Export", "Please choose the source system and fill in its connection.");
+                return;
+            }
+            if (SelectedType == ConvertorType.Unit4DocsFolder)
+            {
+                Unit4DocumentsFolderManager.ExportDelegate exportDocuments = new Unit4DocumentsFolderManager().Export;
+                exportDocuments(ConnectionString, DocumentsConnectionString, APISettings, LabelStatus, ProgressBarExport, TextBoxLog);
                 return;
             }
             if (string.IsNullOrEmpty(TextBoxOutput.Text))

@@ -518,18 +518,18 @@ namespace TelvoLin.Code
 
                 if (blnUpdateCheckbox)
                 {
-                    if (row.Index == dataGridViewEmployees.CurrentRow.Index && isSelected.Value != null && isSelected.Value.ToString() == "true")
+                    if (row.Index == dataGridViewEmployees.CurrentRow.Index && isSelected.Value != null && isSelected.Value.ToString().ToLower() == "true")
                     {
                         isSelected.Value = false;
                     }
-                    else if (row.Index == dataGridViewEmployees.CurrentRow.Index && isSelected.Value == null)
+                    else if (row.Index == dataGridViewEmployees.CurrentRow.Index)
                     {
                         isSelected.Value = true;
                     }
-                    else if (isSelected.Value != null && isSelected.Value.ToString().ToLower() == "true")
-                    {
-                        blnDefaultSelected = true;
-                    }
+                }
+                if (isSelected.Value != null && isSelected.Value.ToString().ToLower() == "true")
+                {
+                    blnDefaultSelected = true;
                 }
 
 
