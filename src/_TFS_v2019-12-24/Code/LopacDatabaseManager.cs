@@ -28,6 +28,7 @@ namespace TelvoLin.Code
                 if (werknemersXPathes == null)
                 {
                     werknemersXPathes = new Dictionary<string, string>();
+                    werknemersXPathes.Add("Bedrijfnr", "/LProData/Werkgever/Wgs/WgsSleutel");
                     werknemersXPathes.Add("Persnr", "/LProData/Werkgever/ChildServer/Werknemer/Wns/WnsSleutel");
                     werknemersXPathes.Add("Naam", "/LProData/Werkgever/ChildServer/Werknemer/Wns/Data/Achternaam");
                     werknemersXPathes.Add("Voorletters", "/LProData/Werkgever/ChildServer/Werknemer/Wns/Data/Voorletters");
