@@ -4,6 +4,7 @@ using System.IO;
 using System.Text;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
+using NPOI.SS.Util;
 using NPOI.XSSF.UserModel;
 
 namespace GemBox.Spreadsheet
@@ -91,7 +92,7 @@ namespace GemBox.Spreadsheet
         public void LoadCsv(string path, CsvType csvType)
         {
             workbook = new XSSFWorkbook();
-            ISheet sheet = workbook.CreateSheet(Path.GetFileNameWithoutExtension(path));
+            ISheet sheet = workbook.CreateSheet(WorkbookUtil.CreateSafeSheetName(Path.GetFileNameWithoutExtension(path)));
             int rowIndex = 0;
             foreach (List<string> fields in ReadCsvRecords(File.ReadAllText(path), ';'))
             {
