@@ -140,7 +140,16 @@ namespace SqlServer
                                 Run(writer, connection, rewriter, batch, new Dictionary<string, object>(), false);
                                 break;
                             case 0x03:
-                                RunProcedure(writer, connection, rewriter, message);
+                                try
+                                {
+                                    RunProcedure(writer, connection, rewriter, message);
+                                }
+                                catch (NotSupportedException exception)
+                                {
+                                    WriteError(writer, exception.Message);
+                                    WriteDone(writer, 0xFE, 0x0002, 0);
+                                }
+
                                 break;
                             case 0x06:
                                 WriteDone(writer, 0xFD, 0x0020, 0);
@@ -333,6 +342,11 @@ namespace SqlServer
                     }
 
                     return type == 0xE7 ? Encoding.Unicode.GetString(data) : Encoding.GetEncoding(1252).GetString(data);
+                case 0x63:
+                    reader.ReadInt32();
+                    reader.ReadBytes(5);
+                    int textLength = reader.ReadInt32();
+                    return textLength < 0 ? (object)DBNull.Value : Encoding.Unicode.GetString(reader.ReadBytes(textLength));
                 case 0x6F:
                     reader.ReadByte();
                     if (reader.ReadByte() == 0)
@@ -451,6 +465,14 @@ namespace SqlServer
             {
                 object[] row = new object[reader.FieldCount];
                 reader.GetValues(row);
+                for (int column = 0; column < row.Length; column++)
+                {
+                    if (row[column] is float)
+                    {
+                        row[column] = reader.GetDouble(column);
+                    }
+                }
+
                 rows.Add(row);
             }
 
