@@ -80,6 +80,9 @@ namespace SqlServer
             listener.Stop();
         }
 
+        /// <summary>
+        /// Stops listening.
+        /// </summary>
         public void Dispose()
         {
             Stop();
