@@ -648,6 +648,11 @@ namespace TelvoLin.Code
             return vastLooncomp;
         }
 
+        public override DataTable GetTimeRegistration(decimal databaseVersion, string connectionString, string isolatedstorageKey)
+        {
+            throw new NotSupportedException();
+        }
+
         #endregion
     }
 }

@@ -6,7 +6,6 @@ using System.Data.OleDb;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using TelvoLin.Code.Classes;
 
 namespace TelvoLin.Code
 {
@@ -43,7 +42,7 @@ namespace TelvoLin.Code
 
             foreach (var keyValue in values)
             {
-                filter.Lonncodes.Add(keyValue.Key);
+                filter?.Lonncodes.Add(keyValue.Key);
             }
 
             return filter;

@@ -38,7 +38,7 @@ namespace TelvoLin.Code
             Dictionary<string, string> looncodes = Utils.ParceLooncodesSettings(loonCodes);
             foreach (KeyValuePair<string, string> item in looncodes)
             {
-                filter.Lonncodes.Add(item.Key);
+                filter?.Lonncodes.Add(item.Key);
             }
             return filter;
         }
@@ -677,6 +677,11 @@ namespace TelvoLin.Code
                 filter = GetFilter(isolatedstorageKey);
             }
             return new DataTable();
+        }
+
+        public override DataTable GetTimeRegistration(decimal databaseVersion, string connectionString, string isolatedstorageKey)
+        {
+            throw new NotSupportedException();
         }
 
         #endregion

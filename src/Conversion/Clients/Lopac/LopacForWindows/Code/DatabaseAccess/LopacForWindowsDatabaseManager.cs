@@ -33,7 +33,7 @@ namespace TelvoLin.Code
             filterString = IsolatedStorageManager.Load(isolatedstorageKey.Replace("companies_", "looncodes_"));
             foreach (System.Collections.Generic.KeyValuePair<string, string> pair in Utils.ParceLooncodesSettings(filterString))
             {
-                filter.Lonncodes.Add(pair.Key);
+                filter?.Lonncodes.Add(pair.Key);
             }
             return filter;
         }
@@ -257,6 +257,7 @@ namespace TelvoLin.Code
                         builder.Append(" wnn.WG_NUMMER = ?");
                         cmd.Parameters.Add("BedrijfNr", OleDbType.VarChar).Value = bedrijfNr;
                     }
+                    if (builder.Length == 0) builder.Append(" 1 = 1");
 
                     string query = @"SELECT DISTINCT 
                                     wnn.WG_NUMMER AS Debiteurnr,                                    
@@ -416,6 +417,7 @@ namespace TelvoLin.Code
                         builder.Append(" (wnl1.D_UITDNST > ? OR wnl1.D_UITDNST IS NULL)");
                         cmd.Parameters.Add("UitDienstDate", OleDbType.Date).Value = uitDienstDate.Value;
                     }
+                    if (builder.Length == 0) builder.Append(" 1 = 1");
 
                     string query = @"SELECT DISTINCT 
                                     wnn.WG_NUMMER AS Debiteurnr,                                    
@@ -926,6 +928,7 @@ namespace TelvoLin.Code
                         builder.Append(" wnn.WG_NUMMER = ?");
                         cmd.Parameters.Add("BedrijfNr", OleDbType.VarChar).Value = bedrijfNr;
                     }
+                    if (builder.Length == 0) builder.Append(" 1 = 1");
 
                     // Reservering vakantiegeld
                     string query = @"SELECT 
@@ -984,6 +987,11 @@ namespace TelvoLin.Code
                 conn.Dispose();
             }
             return table;
+        }
+
+        public override DataTable GetTimeRegistration(decimal databaseVersion, string connectionString, string isolatedstorageKey)
+        {
+            throw new NotSupportedException();
         }
     }
 }
