@@ -1,4 +1,5 @@
 // Stands in for the Jet/ACE OLE DB provider off Windows (Mono has no OLE DB): the connection's Data Source is read as a SQLite file; a folder of dBASE .DBF files is read into in-memory SQLite tables named after the files.
+using System.Collections.Generic;
 using System.Data.Common;
 using System.Globalization;
 using System.IO;
@@ -76,10 +77,10 @@ namespace System.Data.OleDb
             int records = BitConverter.ToInt32(data, 4);
             int headerLength = BitConverter.ToInt16(data, 8);
             int recordLength = BitConverter.ToInt16(data, 10);
-            var names = new System.Collections.Generic.List<string>();
-            var types = new System.Collections.Generic.List<char>();
-            var lengths = new System.Collections.Generic.List<int>();
-            var decimals = new System.Collections.Generic.List<int>();
+            List<string> names = new List<string>();
+            List<char> types = new List<char>();
+            List<int> lengths = new List<int>();
+            List<int> decimals = new List<int>();
             for (int offset = 32; data[offset] != 0x0D; offset += 32)
             {
                 names.Add(encoding.GetString(data, offset, 11).TrimEnd('\0', ' '));
