@@ -92,6 +92,14 @@ namespace TelvoLin.Forms
                         return new MicroloonTxtDatabaseManager(workMode);
                     }
                     return new MicroloonDatabaseManager(workMode);
+                case ConvertorType.Easylon:
+                    return new EasylonDatabaseManager(workMode);
+                case ConvertorType.LopacForWindows:
+                    return new LopacForWindowsDatabaseManager(workMode);
+                case ConvertorType.Winsalar:
+                    return new WinsalarDatabaseManager(workMode);
+                case ConvertorType.RoosRoos:
+                    return new RoosRoosDatabaseManager(workMode);
                 case ConvertorType.Lopac:
                     return new LopacDatabaseManager(workMode);
                 case ConvertorType.PAXml:
