@@ -2,6 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
+using Xunit;
+
+// The tests drive Windows Forms and close its message boxes: one test at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace TelvoLin.Tests
 {
