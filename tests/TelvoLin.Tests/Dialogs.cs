@@ -3,6 +3,9 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 
+// CloseMessageBoxes sees the open forms of every test: tests that show forms must not run side by side.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace TelvoLin.Tests
 {
     /// <summary>

@@ -135,7 +135,7 @@ INSERT INTO Werknemerlease VALUES ('1001', '1', 32500, 'AB-123-C', '9999-12-31 0
 
 CREATE TABLE Looncomponenten (cdlooncomp VARCHAR(10), omschr VARCHAR(60), cdbetinh INT);
 INSERT INTO Looncomponenten VALUES ('100100', 'Salaris', 1), ('200300', 'Reiskosten', 1), ('306001', 'Spaarloon', 2),
-    ('500100', 'Overuren', 1);
+    ('500100', 'Overuren', 1), ('500', 'Toeslag', 1);
 CREATE TABLE Werknemercomponenten (cdwerkgever VARCHAR(10), cdwerknemer VARCHAR(10), cdlooncomp VARCHAR(10),
     datinggeg DATETIME, datendgeg DATETIME, waarde REAL);
 INSERT INTO Werknemercomponenten VALUES
@@ -145,7 +145,9 @@ INSERT INTO Werknemercomponenten VALUES
     ('1001', '2', '200300', '2023-06-01 00:00:00.000', '9999-12-31 00:00:00.000', 42),
     ('1001', '2', '500100', '2024-03-01 00:00:00.000', '2024-03-31 00:00:00.000', 0),
     ('2001', '1', '200300', '2024-01-01 00:00:00.000', '2024-06-30 00:00:00.000', 60),
-    ('2001', '1', '500100', '2024-05-01 00:00:00.000', '2024-05-31 00:00:00.000', 120);
+    ('2001', '1', '500100', '2024-05-01 00:00:00.000', '2024-05-31 00:00:00.000', 120),
+    ('1001', '1', '500', '2024-01-01 00:00:00.000', '9999-12-31 00:00:00.000', 25),
+    ('2001', '1', '500', '2024-01-01 00:00:00.000', '2024-06-30 00:00:00.000', 30);
 
 CREATE TABLE Bestand (bestandid INT, cdorg VARCHAR(10), bestandnaam VARCHAR(100), bestand BLOB);
 INSERT INTO Bestand VALUES (1, '1000', 'contract.txt', CAST('Contract Bakkerij De Korst' AS BLOB)),

@@ -68,7 +68,7 @@ namespace TelvoLin.Code
         {
             Dictionary<string, string> files = new Dictionary<string, string>();
 
-            string newPath = AppDomain.CurrentDomain.BaseDirectory + @"\temp";
+            string newPath = AppDomain.CurrentDomain.BaseDirectory + Path.DirectorySeparatorChar + "temp";
             //Check if directory already exists.
             if (Directory.Exists(newPath))
             {
@@ -95,8 +95,8 @@ namespace TelvoLin.Code
                 {
                     while (reader.Read())
                     {
-                        string folderName = AppDomain.CurrentDomain.BaseDirectory + @"\temp\" + reader.GetString(0);
-                        string fileName = folderName + @"\" + reader.GetString(1);
+                        string folderName = AppDomain.CurrentDomain.BaseDirectory + Path.DirectorySeparatorChar + "temp" + Path.DirectorySeparatorChar + reader.GetString(0);
+                        string fileName = folderName + Path.DirectorySeparatorChar + reader.GetString(1);
 
                         if (!files.ContainsKey(fileName))
                         {
@@ -133,7 +133,7 @@ namespace TelvoLin.Code
                     zip.AddFile(f, files[f]);
                 }
 
-                zip.Save(AppDomain.CurrentDomain.BaseDirectory + @"\temp\Archive.zip");
+                zip.Save(AppDomain.CurrentDomain.BaseDirectory + Path.DirectorySeparatorChar + "temp" + Path.DirectorySeparatorChar + "Archive.zip");
             }
         }
 
