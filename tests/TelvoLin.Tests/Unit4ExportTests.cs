@@ -1,7 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Windows.Forms;
 using Mono.Data.Sqlite;
 using TelvoLin.Code;
 using TelvoLin.Forms;
@@ -60,7 +62,16 @@ namespace TelvoLin.Tests
             IsolatedStorageManager.Save(companiesKey, companies);
             if (looncodes != null)
             {
-                IsolatedStorageManager.Save(companiesKey.Replace("companies_", "looncodes_"), looncodes);
+                // the looncode mapping is chosen in the looncodes window, as a user does
+                using (LooncodesForm form = new LooncodesForm(MainForm.CreateDatabaseManager(ConvertorType.Unit4, WorkMode.Common, connectionString), connectionString))
+                {
+                    foreach (KeyValuePair<string, string> pair in Utils.ParceLooncodesSettings(looncodes))
+                    {
+                        form.DataGridViewLooncodes.Rows.Cast<DataGridViewRow>().Single(row => row.Cells[0].Value.ToString().StartsWith(pair.Key + " |")).Cells[1].Value =
+                            Utils.GetBrisavioLooncodes().Single(item => item.StartsWith(pair.Value + " |"));
+                    }
+                    form.Save();
+                }
             }
             string outputPath = Path.Combine(Path.GetTempPath(), "telvolin_" + Guid.NewGuid().ToString("N") + ".xlsx");
             try
@@ -115,7 +126,7 @@ namespace TelvoLin.Tests
         }
 
         [Fact]
-        public void LooncodesFileMapsUnit4LooncodesToBrisavioColumns()
+        public void LooncodeMappingSavedInTheLooncodesWindowAddsBrisavioColumns()
         {
             DataSet workbook = Export("1000%%%1001%%%True###2000%%%2001%%%True", "200300:1200 500100:1300");
 
