@@ -17,7 +17,7 @@ namespace TelvoLin.Forms
         public TextBox TextBoxOutput = new TextBox { Width = 300 };
         public DateTimePicker DateTimePickerUitDienst = new DateTimePicker { ShowCheckBox = true, Checked = false, Width = 200 };
         public CheckBox CheckBoxDebiteurnrConversion = new CheckBox { Text = "Convert debtor numbers", AutoSize = true };
-        public Label LabelStatus = new Label { AutoSize = true };
+        public Label LabelStatus = new Label { AutoSize = false, Width = 400 };
         public ProgressBar ProgressBarExport = new ProgressBar { Maximum = 100, Width = 400 };
         public TextBox TextBoxLog = new TextBox { Multiline = true, ScrollBars = ScrollBars.Vertical, Width = 520, Height = 120 };
 
@@ -64,6 +64,7 @@ namespace TelvoLin.Forms
             panel.Controls.Add(buttonLooncodes, 2, 3);
             panel.Controls.Add(buttonExport, 1, 4);
             panel.Controls.Add(LabelStatus, 1, 5);
+            panel.SetColumnSpan(LabelStatus, 2);
             panel.Controls.Add(ProgressBarExport, 1, 6);
             panel.SetColumnSpan(ProgressBarExport, 2);
             panel.Controls.Add(TextBoxLog, 0, 7);
