@@ -29,7 +29,8 @@ namespace TelvoLin.Tests
 
                     string debiteurNr = "12";
                     Filter filter = Utils.GetFilter(source);
-                    Assert.Equal(new[] { debiteurNr }, filter.BedrijfNrs);
+                    Assert.Equal(new[] { "1201" }, filter.BedrijfNrs);
+                    Assert.Equal(new[] { debiteurNr }, filter.OrganisationNrs);
                     Assert.Equal("Korenschoof" + Utils.StrSecondSeparator + "42", filter.BrisavioCompaniesDic[debiteurNr + "1201"]);
 
                     // a click on an employee's check box selects it, a second click clears it

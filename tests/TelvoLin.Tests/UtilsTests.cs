@@ -102,8 +102,8 @@ namespace TelvoLin.Tests
 
             Filter filter = Utils.GetFilter("Data Source=filter_saved;Initial Catalog=db");
 
-            Assert.Equal(new[] { "D1" }, filter.BedrijfNrs);
-            Assert.Equal(new[] { "C1" }, filter.OrganisationNrs);
+            Assert.Equal(new[] { "C1" }, filter.BedrijfNrs);
+            Assert.Equal(new[] { "D1" }, filter.OrganisationNrs);
             Assert.Equal(new[] { "100" }, filter.Lonncodes);
             Assert.Equal(new Dictionary<string, string> { { "D1C1", "Bakkerij%%%api1" } }, filter.BrisavioCompaniesDic);
             Assert.Equal(new[] { "101", "Jansen", "01-03-2015", "True" }, Assert.Single(filter.EmployeesDic, pair => pair.Key == "D1C1101").Value);

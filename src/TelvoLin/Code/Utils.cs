@@ -338,9 +338,9 @@ namespace TelvoLin.Code
                     {
 						if (!sqlFilter.BedrijfNrsDic.ContainsKey(arrConnPair[0] + arrConnPair[1]))
                         {
-							sqlFilter.BedrijfNrs.Add(arrConnPair[0]);
+							sqlFilter.BedrijfNrs.Add(arrConnPair[1]);
 							sqlFilter.BedrijfNrsDic.Add(arrConnPair[0] + arrConnPair[1], arrConnPair[1]);
-							sqlFilter.OrganisationNrs.Add(arrConnPair[1]);
+							sqlFilter.OrganisationNrs.Add(arrConnPair[0]);
                         }
                     }
                 }

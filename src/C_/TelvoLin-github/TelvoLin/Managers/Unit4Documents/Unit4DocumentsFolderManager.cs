@@ -161,6 +161,7 @@ namespace TelvoLin.Managers.Unit4Documents
             //execute the export
             ExportCompanyDocuments(sqlDocsConnection, sqlAPISettings, logTextBox, filter, true);
             ExportEmployeeDocuments(connectionString, sqlDocsConnection, sqlAPISettings, logTextBox, filter, true);
+            ExportNotBrisavioEmployeeDocuments(connectionString, sqlDocsConnection, sqlAPISettings, logTextBox, filter, true);
 
             //done
             MessageBox.Show("Documents export finished successfully!");
@@ -319,7 +320,7 @@ namespace TelvoLin.Managers.Unit4Documents
                                     bool blnIsZipped = sqlDataReader.GetBoolean(4);
                                     string strFileName = strDocCompanyNr + "_" + strDocDesc + "." + strDocExtension.ToLower() + (blnIsZipped ? ".zip" : string.Empty);
                                     byte[] bfDocumentBody = (byte[])sqlDataReader[3];
-                                    string strUnit4CompanyDicKey = strDocCompanyNr + strDocCompanyNr;
+                                    string strUnit4CompanyDicKey = filter.OrganisationNrs[filter.BedrijfNrs.IndexOf(strDocCompanyNr)] + strDocCompanyNr;
 
                                     string[] strBrisavioCompanyParams = filter.BrisavioCompaniesDic[strUnit4CompanyDicKey].Split(new string[] { strSecondSeparator }, StringSplitOptions.None);
 
@@ -403,7 +404,7 @@ namespace TelvoLin.Managers.Unit4Documents
                                         if (blnFirstEmp)
                                         {
                                             if (i != intCompanyIndex
-                                                && sbEmployeeFilter.ToString().Contains(" OR "))
+                                                && sbEmployeeFilter.ToString().Contains("dm.cdwerkgever"))
                                             {
                                                 sbEmployeeFilter.Append(" OR ");
                                             }
@@ -518,7 +519,7 @@ namespace TelvoLin.Managers.Unit4Documents
                                     string strDocType = sqlDataReader.GetString(6);
                                     string strFileName = strDocCompanyNr + "_" + strDocDesc + "." + strDocExtension.ToLower() + (blnIsZipped ? ".zip" : string.Empty);
                                     byte[] bfDocumentBody = (byte[])sqlDataReader[4];
-                                    string strUnit4EmployeeDicKey = strDocCompanyNr + strDocCompanyNr + strDocEmployeeNr;
+                                    string strUnit4EmployeeDicKey = filter.OrganisationNrs[filter.BedrijfNrs.IndexOf(strDocCompanyNr)] + strDocCompanyNr + strDocEmployeeNr;
                                     if (filter.EmployeesDic.ContainsKey(strUnit4EmployeeDicKey)
                                         && !string.IsNullOrEmpty(filter.EmployeesDic[strUnit4EmployeeDicKey][2])
                                         && filter.EmployeesDic[strUnit4EmployeeDicKey][3].Contains("True")) //migrate option
@@ -534,7 +535,7 @@ namespace TelvoLin.Managers.Unit4Documents
                                                 BrisavioApiCompanyAuth.Username = strSqlSettings[0];
                                                 BrisavioApiCompanyAuth.Token = strSqlSettings[1];
 
-                                                string[] strBrisavioCompanyParams = filter.BrisavioCompaniesDic[strDocCompanyNr + strDocCompanyNr].Split(new string[] { strSecondSeparator }, StringSplitOptions.None);
+                                                string[] strBrisavioCompanyParams = filter.BrisavioCompaniesDic[filter.OrganisationNrs[filter.BedrijfNrs.IndexOf(strDocCompanyNr)] + strDocCompanyNr].Split(new string[] { strSecondSeparator }, StringSplitOptions.None);
 
                                                 company.FileExplorer_UploadFile(BrisavioApiCompanyAuth,
                                                     int.Parse(strBrisavioCompanyParams[1]),
@@ -620,7 +621,7 @@ namespace TelvoLin.Managers.Unit4Documents
                                         if (blnFirstEmp)
                                         {
                                             if (i != intCompanyIndex
-                                                && sbEmployeeFilter.ToString().Contains(" OR "))
+                                                && sbEmployeeFilter.ToString().Contains("dm.cdwerkgever"))
                                             {
                                                 sbEmployeeFilter.Append(" OR ");
                                             }
@@ -728,7 +729,7 @@ namespace TelvoLin.Managers.Unit4Documents
                                     string strFileName = strDocCompanyNr + "_" + strDocEmployeeNr + "_" + strDocDesc + "." + strDocExtension.ToLower() + (blnIsZipped ? ".zip" : string.Empty);
 
                                     byte[] bfDocumentBody = (byte[])sqlDataReader[4];
-                                    string strDicKeyUnit4EmployeeData = strDocCompanyNr + strDocCompanyNr + strDocEmployeeNr;
+                                    string strDicKeyUnit4EmployeeData = filter.OrganisationNrs[filter.BedrijfNrs.IndexOf(strDocCompanyNr)] + strDocCompanyNr + strDocEmployeeNr;
                                     if (filter.EmployeesDic.ContainsKey(strDicKeyUnit4EmployeeData)
                                         && string.IsNullOrEmpty(filter.EmployeesDic[strDicKeyUnit4EmployeeData][2])
                                         && filter.EmployeesDic[strDicKeyUnit4EmployeeData][3].Contains("True")) //migrate option
@@ -740,7 +741,7 @@ namespace TelvoLin.Managers.Unit4Documents
                                             BrisavioApiCompanyAuth.Username = strSqlSettings[0];
                                             BrisavioApiCompanyAuth.Token = strSqlSettings[1];
 
-                                            string[] strBrisavioCompanyParams = filter.BrisavioCompaniesDic[strDocCompanyNr + strDocCompanyNr].Split(new string[] { strSecondSeparator }, StringSplitOptions.None);
+                                            string[] strBrisavioCompanyParams = filter.BrisavioCompaniesDic[filter.OrganisationNrs[filter.BedrijfNrs.IndexOf(strDocCompanyNr)] + strDocCompanyNr].Split(new string[] { strSecondSeparator }, StringSplitOptions.None);
 
                                             strFileName = System.DateTime.Now.ToString("ddMMyyyyHHmm") + "_" + strDocEmployeeNr + "_" + strFileName;
                                             company.FileExplorer_UploadFile(BrisavioApiCompanyAuth,
