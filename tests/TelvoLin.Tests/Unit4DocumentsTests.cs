@@ -10,7 +10,7 @@ using Xunit;
 
 namespace TelvoLin.Tests
 {
-    public class Unit4DocumentsTests : IDisposable
+    public class Unit4DocumentsTests : IClassFixture<Unit4Database>, IDisposable
     {
         private const string Seed = "user|api@telvolin.nl|token-1\n"
             + "debtor|1|1000|Bakkerij De Korst\ndebtor|2|2000|Fietsen Jansen\n"
@@ -18,42 +18,31 @@ namespace TelvoLin.Tests
             + "employee|1101|11|1|A. de Vries\nemployee|2101|21|1|K. Jansen\n";
 
         private readonly string folder = Path.Combine(Path.GetTempPath(), "telvolin_documents_" + Guid.NewGuid().ToString("N"));
-        private readonly SqlServer.TdsServer unit4Server;
+        private readonly Unit4Database database;
         private readonly SqlServer.TdsServer documentsServer;
 
-        public Unit4DocumentsTests()
+        /// <summary>
+        /// Serves the documents database made by Data/unit4docs.sql, document 4 filled with a zip.
+        /// </summary>
+        public Unit4DocumentsTests(Unit4Database database)
         {
+            this.database = database;
             Directory.CreateDirectory(folder);
-            unit4Server = Serve("unit4.sql", null);
+            string databasePath = Path.Combine(folder, "unit4docs.sqlite");
+            using (SqliteConnection connection = new SqliteConnection("Data Source=" + databasePath))
             using (Ionic.Zip.ZipFile zip = new Ionic.Zip.ZipFile())
             using (MemoryStream stream = new MemoryStream())
             {
+                connection.Open();
+                new SqliteCommand(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "unit4docs.sql")), connection).ExecuteNonQuery();
                 zip.AddEntry("Arbeidsovereenkomst.pdf", Encoding.ASCII.GetBytes("%PDF-1.4 arbeidsovereenkomst"));
                 zip.Save(stream);
-                documentsServer = Serve("unit4docs.sql", stream.ToArray());
-            }
-        }
-
-        /// <summary>
-        /// Makes a SQLite database from a script under Data/ (the zip bytes go into document 4) and serves it.
-        /// </summary>
-        private SqlServer.TdsServer Serve(string script, byte[] zip)
-        {
-            string databasePath = Path.Combine(folder, script + ".sqlite");
-            using (SqliteConnection connection = new SqliteConnection("Data Source=" + databasePath))
-            {
-                connection.Open();
-                new SqliteCommand(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", script)), connection).ExecuteNonQuery();
                 SqliteCommand update = new SqliteCommand("UPDATE Document SET doc_blob = @zip WHERE doc_id = 4", connection);
-                update.Parameters.AddWithValue("@zip", zip);
-                if (zip != null)
-                {
-                    update.ExecuteNonQuery();
-                }
+                update.Parameters.AddWithValue("@zip", stream.ToArray());
+                update.ExecuteNonQuery();
             }
-            SqlServer.TdsServer server = new SqlServer.TdsServer(databasePath, 0);
-            server.Start();
-            return server;
+            documentsServer = new SqlServer.TdsServer(databasePath, 0);
+            documentsServer.Start();
         }
 
         /// <summary>
@@ -67,7 +56,7 @@ namespace TelvoLin.Tests
             Brisavio.BrisavioServer brisavio = BrisavioStandIn.Start(Seed, uploadFolder);
             try
             {
-                string connectionString = "Data Source=127.0.0.1," + unit4Server.Port + ";Initial Catalog=unit4_" + Guid.NewGuid().ToString("N") + ";User ID=sa;Password=x";
+                string connectionString = database.ConnectionString("unit4_" + Guid.NewGuid().ToString("N"));
                 string companiesKey = MainForm.GetCompaniesKey(connectionString);
                 IsolatedStorageManager.Save(companiesKey, "1000%%%1001%%%True###2000%%%2001%%%True");
                 IsolatedStorageManager.Save(companiesKey.Replace("companies_", "brisavio_companies_"), "1000%%%1001%%%Bakkerij De Korst BV%%%11###2000%%%2001%%%Fietsen Jansen VOF%%%21");
@@ -124,7 +113,6 @@ namespace TelvoLin.Tests
 
         public void Dispose()
         {
-            unit4Server.Stop();
             documentsServer.Stop();
             Directory.Delete(folder, true);
         }
