@@ -531,6 +531,9 @@ namespace TelvoLin.Code
             decimal version = databaseManager.GetLatestVersion(connectionString);
             orgNumbers.Clear();
             compNumbers.Clear();
+            funcNumbers.Clear();
+            afdNumbers.Clear();
+            kostenPlsNumbers.Clear();
             //----------------------------------------------------------------------------------------------      
             ExcelFile excelFileTemplate = GetImportExcelFile();
 

@@ -44,6 +44,7 @@ namespace TelvoLin.Tests
                     Assert.Equal(companyName, companies.Rows[0]["Naam"]);
                     Assert.Equal("1201", companies.Rows[0]["Bedrijfnr"]);
                     Assert.Equal("1201", employee["Bedrijfnr"]);
+                    Assert.Equal("0001", employee["CodeNationaliteit"]);
                 }
             }
             finally

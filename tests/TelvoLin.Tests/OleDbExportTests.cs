@@ -19,7 +19,7 @@ namespace TelvoLin.Tests
         [InlineData(ConvertorType.Winsalar, "201 Winsalar Bouw BV|202 Winsalar Schoonmaak BV", "Afdelingen", "CodeAfdeling", "AfdelingNaam",
             "201/201/1 Visser Uitvoering|201/201/2 Berg Kantoor|202/202/1 Dekker Uitvoering|202/202/2 Berg Kantoor", "")]
         [InlineData(ConvertorType.LopacForWindows, "401 Lopac Metaal BV|402 Lopac Groen VOF", "Functies", "CodeFunctie", "FunctieNaam",
-            "401/401/1 Smits Lasser|401/401/2 Jong Planner|402/402/1 Visser Hovenier", "401/401/1 L5500=-12.5|401/401/1 L5505=25|402/402/1 L5505=30")]
+            "401/401/1 Smits Lasser|401/401/2 Jong Planner|402/402/1 Visser Hovenier", "401/401/1 L5500=-12,5|401/401/1 L5505=25|402/402/1 L5505=30")]
         public void MainWindowExportsDatabaseToWorkbook(ConvertorType source, string companies, string groupSheet, string codeColumn,
             string nameColumn, string employees, string fixedWageComponents)
         {
@@ -51,13 +51,35 @@ namespace TelvoLin.Tests
             try
             {
                 string connectionString = MakeSource(ConvertorType.LopacForWindows, folder);
+                Export(ConvertorType.LopacForWindows, connectionString, folder);
                 IsolatedStorageManager.Save(MainForm.GetCompaniesKey(connectionString), "402" + Utils.StrSecondSeparator + "402" + Utils.StrSecondSeparator + "True");
 
                 DataSet workbook = Export(ConvertorType.LopacForWindows, connectionString, folder);
 
                 Assert.Equal("402 Lopac Groen VOF", Rows(workbook.Tables["Bedrijven"], row => row["Bedrijfnr"] + " " + row["Naam"]));
-                Assert.Equal("402/1 Visser", Rows(workbook.Tables["Werknemers"], row => row["Bedrijfnr"] + "/" + row["Persnr"] + " " + row["Naam"]));
+                // the function codes are numbered again for each export
+                DataRow function = workbook.Tables["Functies"].Rows.Cast<DataRow>().Single();
+                Assert.Equal("402/1 Visser " + function["CodeFunctie"] + " Hovenier", Rows(workbook.Tables["Werknemers"],
+                    row => row["Bedrijfnr"] + "/" + row["Persnr"] + " " + row["Naam"] + " " + row["CodeFunctie"] + " " + function["FunctieNaam"]));
                 Assert.Equal("402/1", Rows(workbook.Tables["LooncomponentenVast"], row => row["Bedrijfnr"] + "/" + row["Persnr"]));
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+        }
+
+        [Theory]
+        [InlineData(ConvertorType.RoosRoos, "101/1 Jansen|101/3 Bakker")]
+        [InlineData(ConvertorType.Winsalar, "201/1 Visser|202/1 Dekker")]
+        public void OutOfServiceAfterLeavesOutWhoLeftBeforeTheDate(ConvertorType source, string employees)
+        {
+            string folder = MakeFolder();
+            try
+            {
+                DataSet workbook = Export(source, MakeSource(source, folder), folder, new DateTime(2024, 1, 1));
+
+                Assert.Equal(employees, Rows(workbook.Tables["Werknemers"], row => row["Bedrijfnr"] + "/" + row["Persnr"] + " " + row["Naam"]));
             }
             finally
             {
@@ -72,11 +94,16 @@ namespace TelvoLin.Tests
             return folder;
         }
 
-        private static DataSet Export(ConvertorType source, string connectionString, string folder)
+        private static DataSet Export(ConvertorType source, string connectionString, string folder, DateTime? uitDienstDate = null)
         {
             string outputPath = Path.Combine(folder, "export.xlsx");
             using (MainForm form = new MainForm(WorkMode.Common))
             {
+                if (uitDienstDate.HasValue)
+                {
+                    form.DateTimePickerUitDienst.Value = uitDienstDate.Value;
+                    form.DateTimePickerUitDienst.Checked = true;
+                }
                 form.ComboBoxSource.SelectedItem = source;
                 form.ConnectionString = connectionString;
                 form.TextBoxOutput.Text = outputPath;

@@ -130,9 +130,9 @@ namespace TelvoLin.Tests
         {
             DataSet workbook = Export("1000%%%1001%%%True###2000%%%2001%%%True", "200300:1200 500100:1300");
 
-            Assert.Equal(new[] { "1001 1 85.5", "1001 2 42", "2001 1 60" }, Rows(workbook, "LooncomponentenVast", "Bedrijfnr", "Persnr", "L1200"));
+            Assert.Equal(new[] { "1001 1 85,5", "1001 2 42", "2001 1 60" }, Rows(workbook, "LooncomponentenVast", "Bedrijfnr", "Persnr", "L1200"));
             Assert.DoesNotContain("L2000", workbook.Tables["LooncomponentenVast"].Columns.Cast<DataColumn>().Select(column => column.ColumnName));
-            Assert.Equal(new[] { "1001 1 2024-3 312.46", "2001 1 2024-5 120" }, Rows(workbook, "LooncomponentenVar", "Bedrijfnr", "Persnr", "Periode", "L1300"));
+            Assert.Equal(new[] { "1001 1 2024-3 312,46", "2001 1 2024-5 120" }, Rows(workbook, "LooncomponentenVar", "Bedrijfnr", "Persnr", "Periode", "L1300"));
         }
     }
 }

@@ -51,7 +51,7 @@ namespace TelvoLin.Code
                     werknemersXPathes.Add("EmailPrive", "/LProData/Werkgever/ChildServer/Werknemer/Wns/Data/Email");
                     werknemersXPathes.Add("Geslacht", "/LProData/Werkgever/ChildServer/Werknemer/Wns/Data/Geslacht");
                     werknemersXPathes.Add("Geboortedatum", "/LProData/Werkgever/ChildServer/Werknemer/Wns/Data/GebDatum");
-                    werknemersXPathes.Add("CodeNationaliteit", "/LProData/Werkgever/ChildServer[0]/Werknemer/Wns/Data/NationaliteitId");
+                    werknemersXPathes.Add("CodeNationaliteit", "/LProData/Werkgever/ChildServer/Werknemer/Wns/Data/NationaliteitId");
 
                     werknemersXPathes.Add("Indienstdatum", "/LProData/Werkgever/ChildServer/Werknemer/Wnl/Data/DatumInDienst");
                     werknemersXPathes.Add("Uitdienstdatum", "/LProData/Werkgever/ChildServer/Werknemer/Wnl/Data/DatumUitDienst");
