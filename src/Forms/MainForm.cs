@@ -15,7 +15,7 @@ namespace TelvoLin.Forms
 
         public ComboBox ComboBoxSource = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Width = 200 };
         public TextBox TextBoxOutput = new TextBox { Width = 300 };
-        public DateTimePicker DateTimePickerUitDienst = new DateTimePicker { ShowCheckBox = true, Checked = false, Width = 200 };
+        public DateTimePicker DateTimePickerUitDienst = new DateTimePicker { ShowCheckBox = true, Checked = false, Format = DateTimePickerFormat.Short, Width = 200 };
         public CheckBox CheckBoxDebiteurnrConversion = new CheckBox { Text = "Convert debtor numbers", AutoSize = true };
         public Label LabelStatus = new Label { AutoSize = false, Width = 400 };
         public ProgressBar ProgressBarExport = new ProgressBar { Maximum = 100, Width = 400 };
@@ -139,7 +139,7 @@ namespace TelvoLin.Forms
             ConnectionString = form.ConnectionString;
             DocumentsConnectionString = form.DocumentsConnectionString;
             APISettings = form.APISettings;
-            LabelStatus.Text = ConnectionString;
+            LabelStatus.Text = ConnectionString.Split(new string[] { ";Password=" }, StringSplitOptions.None)[0];
         }
 
         private void ShowConnectionForm()

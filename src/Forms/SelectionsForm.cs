@@ -46,6 +46,7 @@ namespace TelvoLin.Forms
             ComboBoxBrisavioCompany.SelectionChangeCommitted += (sender, e) => AssignBrisavioCompany();
             ComboBoxBrisavioEmployee.SelectionChangeCommitted += (sender, e) => AssignBrisavioEmployee();
             DataGridViewCompany.CellClick += (sender, e) => ShowEmployees();
+            DataGridViewCompany.CellContentClick += DataGridViewCompany_CellContentClick;
             DataGridViewEmployees.CellContentClick += DataGridViewEmployees_CellContentClick;
             DataGridViewEmployees.Columns[0].ReadOnly = true;
 
@@ -185,6 +186,15 @@ namespace TelvoLin.Forms
                 DataGridViewEmployees.CurrentRow.Cells[4].Value = brisavio[1];
                 DataGridViewEmployees.CurrentRow.Cells[5].Value = brisavio[2];
                 Utils.SaveEmployeesFilter(connectionString, selectedDebiteurNr, selectedCompanyNr, DataGridViewEmployees, false);
+            }
+        }
+
+        private void DataGridViewCompany_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.ColumnIndex == 0 && e.RowIndex >= 0)
+            {
+                DataGridViewCompany.EndEdit();
+                Utils.SaveCompanyFilter(connectionString, DataGridViewCompany);
             }
         }
 

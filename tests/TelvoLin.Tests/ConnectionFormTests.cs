@@ -22,13 +22,20 @@ namespace TelvoLin.Tests
                 form.TextBoxAPIUser.Text = "user@example.nl";
                 form.TextBoxAPIToken.Text = "token";
                 Assert.True(form.CheckState());
-                form.SaveState("connection_test.txt");
+                form.SaveState(form.StateKey);
             }
             using (ConnectionForm form = new ConnectionForm(ConvertorType.Unit4))
             {
-                Assert.True(form.LoadState("connection_test.txt"));
+                Assert.True(form.LoadState(form.StateKey));
                 Assert.Equal("Data Source=127.0.0.1,1433;Initial Catalog=unit4;User ID=sa;Password=secret", form.ConnectionString);
                 Assert.Equal("user@example.nl:token", form.APISettings);
+            }
+            // the main window takes the kept connection and shows it without the password
+            using (MainForm form = new MainForm(WorkMode.Common))
+            {
+                form.ComboBoxSource.SelectedItem = ConvertorType.Unit4;
+                Assert.Equal("Data Source=127.0.0.1,1433;Initial Catalog=unit4;User ID=sa;Password=secret", form.ConnectionString);
+                Assert.Equal("Data Source=127.0.0.1,1433;Initial Catalog=unit4;User ID=sa", form.LabelStatus.Text);
             }
         }
 
