@@ -64,23 +64,27 @@ namespace TelvoLin.Tests
                 + "employee|1101|11|7|A. de Vries\n", Path.GetTempPath());
             try
             {
-                using (SelectionsForm form = new SelectionsForm(new Unit4DatabaseManager(WorkMode.Common), connectionString, "api@telvolin.nl:token-1"))
+                // a message box (a failed Brisavio or database call) fails the test instead of waiting for a user
+                Assert.Empty(Dialogs.CloseMessageBoxes(() =>
                 {
-                    DataGridView companies = form.DataGridViewCompany;
-                    Click(companies, 0, 0);
-                    form.ComboBoxBrisavioCompany.SelectedIndex = 0;
-                    Raise(form.ComboBoxBrisavioCompany, "OnSelectionChangeCommitted", EventArgs.Empty);
-                    form.DataGridViewEmployees.CurrentCell = form.DataGridViewEmployees.Rows[0].Cells[1];
-                    form.ComboBoxBrisavioEmployee.SelectedIndex = 0;
-                    Raise(form.ComboBoxBrisavioEmployee, "OnSelectionChangeCommitted", EventArgs.Empty);
+                    using (SelectionsForm form = new SelectionsForm(new Unit4DatabaseManager(WorkMode.Common), connectionString, "api@telvolin.nl:token-1"))
+                    {
+                        DataGridView companies = form.DataGridViewCompany;
+                        Click(companies, 0, 0);
+                        form.ComboBoxBrisavioCompany.SelectedIndex = 0;
+                        Raise(form.ComboBoxBrisavioCompany, "OnSelectionChangeCommitted", EventArgs.Empty);
+                        form.DataGridViewEmployees.CurrentCell = form.DataGridViewEmployees.Rows[0].Cells[1];
+                        form.ComboBoxBrisavioEmployee.SelectedIndex = 0;
+                        Raise(form.ComboBoxBrisavioEmployee, "OnSelectionChangeCommitted", EventArgs.Empty);
 
-                    Click(companies, 1, 1);
-                    Click(companies, 1, 0);
+                        Click(companies, 1, 1);
+                        Click(companies, 1, 0);
 
-                    DataGridViewRow employee = form.DataGridViewEmployees.Rows[0];
-                    Assert.Equal(new object[] { "1", "A. de Vries", "1101" }, new[] { employee.Cells[1].Value, employee.Cells[3].Value, employee.Cells[5].Value });
-                    Assert.Equal(new[] { "1", "A. de Vries", "1101", "False" }, Utils.GetFilter(connectionString).EmployeesDic["100010011"]);
-                }
+                        DataGridViewRow employee = form.DataGridViewEmployees.Rows[0];
+                        Assert.Equal(new object[] { "1", "A. de Vries", "1101" }, new[] { employee.Cells[1].Value, employee.Cells[3].Value, employee.Cells[5].Value });
+                        Assert.Equal(new[] { "1", "A. de Vries", "1101", "False" }, Utils.GetFilter(connectionString).EmployeesDic["100010011"]);
+                    }
+                }));
             }
             finally
             {
