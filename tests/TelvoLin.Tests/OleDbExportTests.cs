@@ -57,10 +57,11 @@ namespace TelvoLin.Tests
                 DataSet workbook = Export(ConvertorType.LopacForWindows, connectionString, folder);
 
                 Assert.Equal("402 Lopac Groen VOF", Rows(workbook.Tables["Bedrijven"], row => row["Bedrijfnr"] + " " + row["Naam"]));
-                // the function codes are numbered again for each export
+                Assert.Equal("402/1 Visser", Rows(workbook.Tables["Werknemers"], row => row["Bedrijfnr"] + "/" + row["Persnr"] + " " + row["Naam"]));
+                // the function codes are numbered again for each export: the employee has the code of the Functies sheet
                 DataRow function = workbook.Tables["Functies"].Rows.Cast<DataRow>().Single();
-                Assert.Equal("402/1 Visser " + function["CodeFunctie"] + " Hovenier", Rows(workbook.Tables["Werknemers"],
-                    row => row["Bedrijfnr"] + "/" + row["Persnr"] + " " + row["Naam"] + " " + row["CodeFunctie"] + " " + function["FunctieNaam"]));
+                Assert.Equal("Hovenier", function["FunctieNaam"]);
+                Assert.Equal(function["CodeFunctie"], workbook.Tables["Werknemers"].Rows[0]["CodeFunctie"]);
                 Assert.Equal("402/1", Rows(workbook.Tables["LooncomponentenVast"], row => row["Bedrijfnr"] + "/" + row["Persnr"]));
             }
             finally
