@@ -170,7 +170,7 @@ namespace TelvoLin.Code
                 foreach (string bdrNr in filter.BedrijfNrs)
                 {
                     if (bdrNr != "-1" && _BedrijfNr != bdrNr)
-                        break;
+                        continue;
 
                     StringBuilder strWhere = new StringBuilder();
                     string SelectSql = @"SELECT '' AS Debiteurnr,  AfdelingID AS CodeAfdeling, Omschrijving AS AfdelingNaam  FROM Afdelingen";
@@ -192,6 +192,10 @@ namespace TelvoLin.Code
             catch (Exception ex)
             {
                 MessageBox.Show("GetDepartments: " + ex.ToString());
+            }
+            finally
+            {
+                cnn.Dispose();
             }
             return dataTable;
         }
@@ -232,7 +236,7 @@ namespace TelvoLin.Code
                 foreach (string bdrNr in filter.BedrijfNrs)
                 {
                     if (bdrNr != "-1" && _BedrijfNr != bdrNr)
-                        break;
+                        continue;
 
                     StringBuilder strWhere = new StringBuilder();
                     string SelectSql = @"SELECT '' AS Debiteurnr, '' AS Bedrijfnr, KostenplaatsID AS CodeKostenplaats, Kostenplaats AS KostenplaatsNaam FROM Kostenplaats";
@@ -256,6 +260,10 @@ namespace TelvoLin.Code
             catch (Exception ex)
             {
                 MessageBox.Show("GetKostenplaats: " + ex.ToString());
+            }
+            finally
+            {
+                cnn.Dispose();
             }
             return dataTable;
         }
@@ -287,7 +295,12 @@ namespace TelvoLin.Code
                     {
                         OleDbCommand cmd = new OleDbCommand();
                         StringBuilder strWhere = new StringBuilder();
-
+                        if (_BedrijfNr != "-1")
+                        {
+                            strWhere.Append(" WHERE ");
+                            strWhere.Append(" w.WerkgeverID = ?");
+                            cmd.Parameters.Add("BedrijfNr", OleDbType.VarChar).Value = _BedrijfNr;
+                        }
                       
                         string SelectSql = string.Empty;
                         SelectSql = @"SELECT  
@@ -368,7 +381,7 @@ namespace TelvoLin.Code
                 foreach (string bdrNr in filter.BedrijfNrs)
                 {
                     if (bdrNr != "-1" && _BedrijfNr != bdrNr)
-                        break;
+                        continue;
 
                     StringBuilder strWhere = new StringBuilder();
                     string SelectSql = @"SELECT  
@@ -623,7 +636,7 @@ namespace TelvoLin.Code
                         {
                             DateTime outDate;
                             outDate = new DateTime();
-                            bool result = DateTime.TryParse(dr["Uitdienstdatum"].ToString(), out outDate);
+                            bool result = DateTime.TryParseExact(dr["Uitdienstdatum"].ToString(), "dd.MM.yyyy", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out outDate);
                             if(result && (uitDienstDate.Value > outDate))
                             {
                                 dr.Delete();
