@@ -224,7 +224,7 @@ namespace TelvoLin.Managers.Unit4Documents
             SqlConnection sqlConnection = new SqlConnection(sqlDocsConnection);
             try
             {
-                while (intCompanyIndex <= filter.BedrijfNrs.Count)
+                while (intCompanyIndex < filter.BedrijfNrs.Count)
                 {
                     SqlCommand cmd = new SqlCommand();
                     StringBuilder sbCompanyFilter = new StringBuilder();
@@ -370,7 +370,7 @@ namespace TelvoLin.Managers.Unit4Documents
             SqlConnection sqlConnection2 = new SqlConnection(sqlDocsConnection);
             try
             {
-                while (intCompanyIndex <= filter.BedrijfNrs.Count)
+                while (intCompanyIndex < filter.BedrijfNrs.Count)
                 {
                     int intArgumentIndex = 0;
                     SqlCommand cmd = new SqlCommand();
@@ -587,7 +587,7 @@ namespace TelvoLin.Managers.Unit4Documents
             SqlConnection sqlConnection2 = new SqlConnection(sqlDocsConnection);
             try
             {
-                while (intCompanyIndex <= filter.BedrijfNrs.Count)
+                while (intCompanyIndex < filter.BedrijfNrs.Count)
                 {
                     int intArgumentIndex = 0;
                     SqlCommand cmd = new SqlCommand();
