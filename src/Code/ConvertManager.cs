@@ -159,7 +159,7 @@ namespace TelvoLin.Code
                             {
                                 if (item.Value.Contains(strKey))
                                 {
-                                    funcNumbers.Add(item.Value, item.Key);
+                                    funcNumbers.Add(strKey, item.Value);
                                     break;
                                 }
                             }
@@ -600,7 +600,7 @@ namespace TelvoLin.Code
                         if (filter.BedrijfNrs.Count > 0)
                         {
                             int startIndx = 2;
-                            while (newLastRows <= filter.BedrijfNrs.Count)
+                            while (newLastRows < filter.BedrijfNrs.Count)
                             {
                                 dt = databaseManager.GetEmployeesWithFilter(version, connectionString, isolatedstorageKey, uitDienstDate, ref newLastRows, filter);                                
                                 dt = UpdateNumbers(dt, blnDebiteurnrConversion);
@@ -609,10 +609,11 @@ namespace TelvoLin.Code
                                     dt = UpdateCodeAfdeling(dt);
                                     dt = UpdateCodeFunctie(dt);
                                     dt = UpdateCodeKostenplaats(dt);
+                                    if (dtMedewerkers == null) { dtMedewerkers = dt.Clone(); }
+                                    foreach (DataRow row in dt.Rows) { dtMedewerkers.ImportRow(row); }
                                 }
-                                dtMedewerkers = dt;                                
                                 sheetMedewerkers = PopulateWorksheet(sheetMedewerkers, dt, startIndx);
-                                startIndx = startIndx + dt.Rows.Count;
+                                startIndx = startIndx + (dt != null ? dt.Rows.Count : 0);
                             }
                         }
                     }
@@ -653,7 +654,10 @@ namespace TelvoLin.Code
                 ExcelWorksheet sheetVarLooncomponenten = excelFileTemplate.Worksheets[@"LooncomponentenVar"];
                 sheetVarLooncomponenten = databaseManager.PopulateLooncomponentenVarWorksheet(sheetVarLooncomponenten, dt, connectionString);
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show("GetVarLooncomponents: " + ex.ToString());
+            }
 
             progressBarExport.Value += 13;
 
@@ -668,7 +672,10 @@ namespace TelvoLin.Code
                 ExcelWorksheet sheetVastLooncomponenten = excelFileTemplate.Worksheets[@"LooncomponentenVast"];
                 sheetVastLooncomponenten = databaseManager.PopulateLooncomponentenVastWorksheet(sheetVastLooncomponenten, dt, connectionString);
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show("GetVastLooncomponents: " + ex.ToString());
+            }
 
             progressBarExport.Value += 13;
 
