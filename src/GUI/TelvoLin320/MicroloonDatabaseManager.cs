@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.IO;
@@ -100,6 +101,30 @@ namespace TelvoLin.Code
             return dt;
         }
 
+        /// <summary>
+        /// Splits a line on commas that are not inside quotes, keeping the quote characters
+        /// </summary>
+        private static string[] SplitCsvLine(string line)
+        {
+            List<string> fields = new List<string>();
+            bool inQuotes = false;
+            int start = 0;
+            for (int i = 0; i < line.Length; i++)
+            {
+                if (line[i] == '"')
+                {
+                    inQuotes = !inQuotes;
+                }
+                else if (line[i] == ',' && !inQuotes)
+                {
+                    fields.Add(line.Substring(start, i - start));
+                    start = i + 1;
+                }
+            }
+            fields.Add(line.Substring(start));
+            return fields.ToArray();
+        }
+
         public override Filter GetFilter(String isolatedstorageKey)
         {
             return null;
@@ -144,7 +169,7 @@ namespace TelvoLin.Code
                         string lineOfData = sr.ReadLine();
 
 
-                        string[] items = lineOfData.Split(",".ToCharArray());
+                        string[] items = SplitCsvLine(lineOfData);
                         if (items.Length < 809)
                         {
                             items = lineOfData.Split(".".ToCharArray());
@@ -152,6 +177,10 @@ namespace TelvoLin.Code
                             {
                                 items = lineOfData.Split(";".ToCharArray());
                             }
+                        }
+                        if (items.Length < 809)
+                        {
+                            continue;
                         }
                         //Maak een record aan van de inhoud van dit bestand
                         dr["Persnr"] = items[0].Replace("\"", String.Empty); //Employee ID
@@ -203,6 +232,10 @@ namespace TelvoLin.Code
                         if (items[12].Replace("\"", String.Empty) == "")
                         {
                             dr["CodeLand"] = "NL";
+                        }
+                        else
+                        {
+                            dr["CodeLand"] = items[12].Replace("\"", String.Empty);
                         }
                         dr["BSN"] = items[31].Replace("\"", String.Empty); // AOV nummer van de werknemer.
                         dr["TelefoonPrive"] = items[15].Replace("\"", String.Empty); // Telefoon Extensie van de werknemer. (prive)
@@ -376,7 +409,7 @@ namespace TelvoLin.Code
                             dr["CodeIabZvw"] = "1";
                         }
                         dr["CodeArbeidsverhouding"] = items[797].Replace("\"", String.Empty);
-                        dr["CodePremiekorting"] = items[810].Replace("\"", String.Empty);
+                        dr["CodePremiekorting"] = items.Length > 810 ? items[810].Replace("\"", String.Empty) : String.Empty;
                         dr["CodeInvlVpl"] = items[58].Replace("\"", String.Empty);
                         dr["CodeFsInd"] = items[785].Replace("\"", String.Empty);
                         dr["CodeCAO"] = items[783].Replace("\"", String.Empty);
