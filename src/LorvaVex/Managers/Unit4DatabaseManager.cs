@@ -329,7 +329,7 @@ namespace TelvoLin.Managers {
 							                        orgTmp.cdorg = wg.cdorg)" + filterCommandText.ToString() + @"					
 		                        ORDER BY Debiteurnr ASC,  Bedrijfnr ASC, LHNummer ASC";
                     } else {
-                        SQLString = @"SELECT TOP 100 wg.cdorg as Debiteurnr, wg.cdwerkgever as Bedrijfnr, org.naam as Naam, org.telefoon as Telefoon, org.fax as Faxnr,
+                        SQLString = @"SELECT wg.cdorg as Debiteurnr, wg.cdwerkgever as Bedrijfnr, org.naam as Naam, org.telefoon as Telefoon, org.fax as Faxnr,
 		                        org.email as EmailAdres, org.url as Website,  org.straat as Adres, org.huisnr as Huisnummer, org.huisnr_ext as HuisnummerToev, 
 		                        org.postcd as Postcode, org.plaats as Plaats, '' as ProvStaat, 
 		                        l.cdisoalf as CodeLand,
@@ -646,7 +646,7 @@ namespace TelvoLin.Managers {
                     }
 
                     sqlCon.Open();
-                    string SQLString = @"SELECT wg.cdwerkgever as Debiteurnr, org.naam as DebiteurNaam, org.cont_pers as FactuurTAV, org.telefoon as Telefoon, org.fax as Faxnr, 
+                    string SQLString = @"SELECT wg.cdorg as Debiteurnr, org.naam as DebiteurNaam, org.cont_pers as FactuurTAV, org.telefoon as Telefoon, org.fax as Faxnr, 
 		                    org.email as FactuurEmailadres, org.url as Website, org.crstraat as Factuuradres, org.crhuisnr as FactuurHuisnummer, 
 		                    org.crhuisnr_ext as FactuurHuisnummerToev, org.crpostcd as FactuurPostcode, org.crplaats as FactuurPlaats, '' as FactuurProvStaat,         
 		                    l.cdisoalf AS FactuurCodeLand, org.crstraat as PostAdres, org.crhuisnr as PostHuisnummer, org.crhuisnr_ext as PostHuisnummerToev,
@@ -780,7 +780,7 @@ namespace TelvoLin.Managers {
 		wn.huisnr_ext as Huisnummertoev, wn.woonplaats as Plaats, '' as Provincie, l.cdisoalf as CodeLand, 
 		CASE WHEN CONVERT(CHAR(10),wndv.indnst_dat,104) = '31.12.9999' THEN '' ELSE CONVERT(CHAR(10),wndv.indnst_dat,104) END AS Indienstdatum,		
 		CASE WHEN CONVERT(CHAR(10),wndv.uitdnst_dat,104) = '31.12.9999' THEN '' ELSE CONVERT(CHAR(10),wndv.uitdnst_dat,104) END AS Uitdienstdatum,
-        CASE WHEN CONVERT(CHAR(10),wndv.uitdnst_dat,104) = '31.12.9999' THEN '' ELSE CONVERT(CHAR(10),wndv.ann_datum,104) END AS AncienniteitsDatum,
+        CASE WHEN CONVERT(CHAR(10),wndv.ann_datum,104) = '31.12.9999' THEN '' ELSE CONVERT(CHAR(10),wndv.ann_datum,104) END AS AncienniteitsDatum,
 		wnsal.srtcontract AS CodeBepTd, 
 		CASE WHEN CONVERT(CHAR(10),wnsal.datumeindecontract,104) = '31.12.9999' THEN '' ELSE CONVERT(CHAR(10),wnsal.datumeindecontract,104) END AS EindeContract," + CodeFunction + @" as CodeFunctie, wnsal.cdafdeling as CodeAfdeling, 
 		wnsal.cdkostenplaats as CodeKostenplaats, '' as ManagerNr,
