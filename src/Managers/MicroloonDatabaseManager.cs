@@ -121,6 +121,30 @@ namespace TelvoLin.Managers
             return null;
         }
 
+        /// <summary>
+        /// Splits a line on commas that are not inside quotes, keeping the quote characters
+        /// </summary>
+        private static string[] SplitCsvLine(string line)
+        {
+            System.Collections.Generic.List<string> fields = new System.Collections.Generic.List<string>();
+            bool inQuotes = false;
+            int start = 0;
+            for (int i = 0; i < line.Length; i++)
+            {
+                if (line[i] == '"')
+                {
+                    inQuotes = !inQuotes;
+                }
+                else if (line[i] == ',' && !inQuotes)
+                {
+                    fields.Add(line.Substring(start, i - start));
+                    start = i + 1;
+                }
+            }
+            fields.Add(line.Substring(start));
+            return fields.ToArray();
+        }
+
         #region GetCompanies
 
         public override DataTable GetCompanies(decimal databaseVersion, string connectionString, string isolatedstorageKey)
@@ -180,7 +204,7 @@ namespace TelvoLin.Managers
                     while (Dienstverband.Peek() >= 0)
                     {
                         DataRow Employee = EmployeesDataTable.NewRow();
-                        string[] StringArray = Dienstverband.ReadLine().Split(new Char[] { ',' });
+                        string[] StringArray = SplitCsvLine(Dienstverband.ReadLine());
 
                         Employee["Persnr"] = StringArray[0].Replace("\"", "");
                         Employee["Naam"] = StringArray[1].Replace("\"", "");
@@ -229,6 +253,10 @@ namespace TelvoLin.Managers
                         if (StringArray[12].Replace("\"", "") == "")    //CodeLand
                         {
                             Employee["CodeLand"] = "NL";
+                        }
+                        else
+                        {
+                            Employee["CodeLand"] = StringArray[12].Replace("\"", "");
                         }
 
                         Employee["BSN"] = StringArray[31].Replace("\"", "");
