@@ -218,7 +218,7 @@ namespace TelvoLin.Code
                         dr["TituVoor"] = strLine.Substring(72, 11);
                         dr["TituAchter"] = strLine.Substring(83, 10);
                         dr["Adres"] = strLine.Substring(93, 25);
-                        dr["Huisnummer"] = strLine.Substring(119, 5);
+                        dr["Huisnummer"] = strLine.Substring(118, 5);
                         dr["Huisnummertoev"] = strLine.Substring(123, 5);
                         dr["Postcode"] = strLine.Substring(128, 7);
                         dr["Plaats"] = strLine.Substring(135, 19);
