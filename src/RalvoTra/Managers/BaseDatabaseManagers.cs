@@ -180,7 +180,7 @@ namespace TelvoLin.Managers
                     {
                         DateTime periodeStartDate = DateTime.Parse(row["StartDate"].ToString());
                         DateTime periodeEndDate = DateTime.Parse(row["EndDate"].ToString());
-                        worksheet.Columns[column].Cells[rowIndex].Value = periodeEndDate.Day - periodeStartDate.Day;
+                        worksheet.Columns[column].Cells[rowIndex].Value = (periodeEndDate.Date - periodeStartDate.Date).Days;
                     }
                     else if (column2check == "DagenVoorLC")
                     {
