@@ -215,7 +215,7 @@ namespace TelvoLin.Code
                     {
                         DateTime startDate = DateTime.Parse(row1["StartDate"].ToString());
                         DateTime endDate = DateTime.Parse(row1["EndDate"].ToString());
-                        worksheet.Columns[i].Cells[row].Value = endDate.Day - startDate.Day;
+                        worksheet.Columns[i].Cells[row].Value = (endDate.Date - startDate.Date).Days;
                     }
                     else if (currentColumn == "DagenVoorLC")
                     {
