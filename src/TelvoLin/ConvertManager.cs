@@ -128,7 +128,7 @@ namespace TelvoLin.Managers
                             {
                                 if (item.Value.Contains(key))
                                 {
-                                    funcNumbers.Add(item.Value, item.Key);
+                                    funcNumbers.Add(key, item.Value);
                                     break;
                                 }
                             }
@@ -336,6 +336,9 @@ namespace TelvoLin.Managers
             decimal version = databaseManager.GetLatestVersion(connectionString);
             orgNumbers.Clear();
             compNumbers.Clear();
+            afdNumbers.Clear();
+            funcNumbers.Clear();
+            kostenPlsNumbers.Clear();
 
             ExcelFile excelFile = GetImportExcelFile();
 
