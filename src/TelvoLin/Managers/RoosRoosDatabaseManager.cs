@@ -36,6 +36,12 @@ namespace TelvoLin.Managers
             storageValue = IsolatedStorageManager.Load(isolatedstorageKey.Replace("companies_", "looncodes_"));                
             foreach (KeyValuePair<string, string> item in Utils.ParceLooncodesSettings(storageValue))
             {
+                if (filter == null)
+                {
+                    filter = new Filter();
+                    filter.BedrijfNrs.Add("-1");
+                }
+
                 filter.Lonncodes.Add(item.Key);
             }
 
@@ -175,7 +181,7 @@ namespace TelvoLin.Managers
                 {
                     if (bedrijfNr != "-1" && selWerkgeverIDA != bedrijfNr)
                     {
-                        break;
+                        continue;
                     }
 
                     string sqlCommand = "SELECT '' AS Debiteurnr,  AfdelingID AS CodeAfdeling, Omschrijving AS AfdelingNaam  FROM Afdelingen";
@@ -197,6 +203,10 @@ namespace TelvoLin.Managers
             catch (Exception exc)
             {
                 MessageBox.Show("GetDepartments: " + exc.ToString());
+            }
+            finally
+            {
+                connection.Dispose();
             }
 
             return dataTable;
@@ -241,7 +251,7 @@ namespace TelvoLin.Managers
                 {
                     if (bedrijfNr != "-1" && selWerkgeverIDA != bedrijfNr)
                     {
-                        break;
+                        continue;
                     }
 
                     string sqlCommand = "SELECT '' AS Debiteurnr, '' AS Bedrijfnr, KostenplaatsID AS CodeKostenplaats, Kostenplaats AS KostenplaatsNaam FROM Kostenplaats";
@@ -264,6 +274,10 @@ namespace TelvoLin.Managers
             catch (Exception exc)
             {
                 MessageBox.Show("GetKostenplaats: " + exc.ToString());
+            }
+            finally
+            {
+                connection.Dispose();
             }
 
             return dataTable;
@@ -294,6 +308,12 @@ namespace TelvoLin.Managers
                     {
                         OleDbCommand cmd = new OleDbCommand();
                         StringBuilder whereCondition = new StringBuilder();
+                        if (bedrijfNr != "-1")
+                        {
+                            whereCondition.Append(" WHERE ");
+                            whereCondition.Append(" w.WerkgeverID = ?");
+                            cmd.Parameters.Add("BedrijfNr", OleDbType.VarChar).Value = bedrijfNr;
+                        }
 
                         string sqlCommand = string.Empty;
 
@@ -381,7 +401,7 @@ namespace TelvoLin.Managers
                 {
                     if (bedrijfNr != "-1" && selWerkgeverIDA != bedrijfNr)
                     {
-                        break;
+                        continue;
                     }
 
 
