@@ -32,6 +32,7 @@ namespace TelvoLin.Managers
             }
 
             string list_of_lonncodes = IsolatedStorageManager.Load(isolatedstorageKey.Replace("companies_", "looncodes_"));
+            if (filter != null)
             foreach (var item in Utils.ParceLooncodesSettings(list_of_lonncodes))
             {
                 filter.Lonncodes.Add(item.Key);
@@ -213,6 +214,7 @@ namespace TelvoLin.Managers
 
                             foreach (DataRow row in dtDepartments.Rows)
                             {
+                                if (!string.IsNullOrEmpty(row["Debiteurnr"].ToString())) continue;
                                 row["Debiteurnr"] = defaultBdrNr;
                             }
                         }
@@ -282,6 +284,7 @@ namespace TelvoLin.Managers
 
                             foreach (DataRow row in dtFunctions.Rows)
                             {
+                                if (!string.IsNullOrEmpty(row["Debiteurnr"].ToString())) continue;
                                 if (!row.IsNull("CodeFunctie") && !string.IsNullOrEmpty(row["CodeFunctie"].ToString())
                                     && !row.IsNull("FunctieNaam") && !string.IsNullOrEmpty(row["FunctieNaam"].ToString()))
                                 {
@@ -382,6 +385,7 @@ namespace TelvoLin.Managers
 
                             foreach (DataRow row in dtDepartments.Rows)
                             {
+                                if (!string.IsNullOrEmpty(row["Debiteurnr"].ToString())) continue;
                                 row["Debiteurnr"] = defaultBdrNr;
                                 row["Bedrijfnr"] = defaultBdrNr;
                             }
