@@ -703,7 +703,7 @@ namespace TelvoLin.Code
                             {
                                 if (!row.IsNull("Uitdienstdatum") && !string.IsNullOrEmpty(row["Uitdienstdatum"].ToString()))
                                 {
-                                    DateTime outOfServiceDate = DateTime.Parse(row["Uitdienstdatum"].ToString());
+                                    DateTime outOfServiceDate = DateTime.ParseExact(row["Uitdienstdatum"].ToString(), "dd-MM-yyyy", System.Globalization.CultureInfo.InvariantCulture);
                                     if (uitDienstDate.Value > outOfServiceDate)
                                     {
                                         row.Delete();
