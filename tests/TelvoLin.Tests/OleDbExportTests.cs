@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using Mono.Data.Sqlite;
@@ -71,16 +72,41 @@ namespace TelvoLin.Tests
         }
 
         [Theory]
-        [InlineData(ConvertorType.RoosRoos, "101/1 Jansen|101/3 Bakker")]
-        [InlineData(ConvertorType.Winsalar, "201/1 Visser|202/1 Dekker")]
-        public void OutOfServiceAfterLeavesOutWhoLeftBeforeTheDate(ConvertorType source, string employees)
+        [InlineData(ConvertorType.RoosRoos, "101/1 Jansen|101/3 Bakker", "nl-NL")]
+        [InlineData(ConvertorType.Winsalar, "201/1 Visser|202/1 Dekker", "nl-NL")]
+        // a machine whose culture puts the month first reads the stored day-month dates the same
+        [InlineData(ConvertorType.RoosRoos, "101/1 Jansen|101/3 Bakker", "en-US")]
+        [InlineData(ConvertorType.Winsalar, "201/1 Visser|202/1 Dekker", "en-US")]
+        public void OutOfServiceAfterLeavesOutWhoLeftBeforeTheDate(ConvertorType source, string employees, string culture)
+        {
+            string folder = MakeFolder();
+            CultureInfo machineCulture = CultureInfo.CurrentCulture;
+            try
+            {
+                CultureInfo.CurrentCulture = new CultureInfo(culture);
+                DataSet workbook = Export(source, MakeSource(source, folder), folder, new DateTime(2024, 1, 1));
+
+                Assert.Equal(employees, Rows(workbook.Tables["Werknemers"], row => row["Bedrijfnr"] + "/" + row["Persnr"] + " " + row["Naam"]));
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = machineCulture;
+                Directory.Delete(folder, true);
+            }
+        }
+
+        [Fact]
+        public void LopacForWindowsWithoutVacationPayTableStillListsItsCompanies()
         {
             string folder = MakeFolder();
             try
             {
-                DataSet workbook = Export(source, MakeSource(source, folder), folder, new DateTime(2024, 1, 1));
+                string connectionString = MakeSource(ConvertorType.LopacForWindows, folder);
+                File.Delete(Path.Combine(folder, "WNL2.DBF"));
 
-                Assert.Equal(employees, Rows(workbook.Tables["Werknemers"], row => row["Bedrijfnr"] + "/" + row["Persnr"] + " " + row["Naam"]));
+                DataSet workbook = Export(ConvertorType.LopacForWindows, connectionString, folder);
+
+                Assert.Equal("401 Lopac Metaal BV|402 Lopac Groen VOF", Rows(workbook.Tables["Bedrijven"], row => row["Bedrijfnr"] + " " + row["Naam"]));
             }
             finally
             {

@@ -126,6 +126,17 @@ namespace TelvoLin.Tests
         }
 
         [Fact]
+        public void SelectionOfMoreCompaniesThanOneQueryTakesKeepsEveryEmployeesWageComponents()
+        {
+            // the employees are read in groups of companies; 1000/1001 ends the first group, 2000/2001 is in the second
+            string companiesWithoutEmployees = string.Concat(Enumerable.Range(1, 51).Select(number => (5000 + number) + "%%%" + (6000 + number) + "%%%True###"));
+            DataSet workbook = Export(companiesWithoutEmployees + "1000%%%1001%%%True###2000%%%2001%%%True", null);
+
+            Assert.Equal(new[] { "1001 1", "1001 2", "2001 1" }, Rows(workbook, "Werknemers", "Bedrijfnr", "Persnr"));
+            Assert.Equal(new[] { "1001 1", "2001 1" }, Rows(workbook, "LooncomponentenVast", "Bedrijfnr", "Persnr"));
+        }
+
+        [Fact]
         public void LooncodeMappingSavedInTheLooncodesWindowAddsBrisavioColumns()
         {
             DataSet workbook = Export("1000%%%1001%%%True###2000%%%2001%%%True", "200300:1200 500100:1300");
