@@ -72,6 +72,30 @@ namespace TelvoLin.Tests
         }
 
         [Theory]
+        // a selection that lists the other employer first still reaches the database's own employer
+        [InlineData("102%%%102%%%True###101%%%101%%%True", "101|102")]
+        // a selection of one employer leaves the other one out of the debtors
+        [InlineData("101%%%101%%%True", "101")]
+        public void SavedRoosRoosSelectionExportsTheSelectedEmployersOnly(string selection, string debtors)
+        {
+            string folder = MakeFolder();
+            try
+            {
+                string connectionString = MakeSource(ConvertorType.RoosRoos, folder);
+                IsolatedStorageManager.Save(MainForm.GetCompaniesKey(connectionString), selection);
+
+                DataSet workbook = Export(ConvertorType.RoosRoos, connectionString, folder);
+
+                Assert.Equal("101/1|101/2|101/3", Rows(workbook.Tables["Werknemers"], row => row["Bedrijfnr"] + "/" + row["Persnr"]));
+                Assert.Equal(debtors, Rows(workbook.Tables["Debiteuren"], row => row["Debiteurnr"].ToString()));
+            }
+            finally
+            {
+                Directory.Delete(folder, true);
+            }
+        }
+
+        [Theory]
         [InlineData(ConvertorType.RoosRoos, "101/1 Jansen|101/3 Bakker", "nl-NL")]
         [InlineData(ConvertorType.Winsalar, "201/1 Visser|202/1 Dekker", "nl-NL")]
         // a machine whose culture puts the month first reads the stored day-month dates the same
