@@ -986,12 +986,12 @@ namespace TelvoLin.Code
                 StringBuilder expressionWherePart = new StringBuilder();
                 StringBuilder expressionJoinPart = new StringBuilder();
 
-                expressionJoinPart.Append("INNER JOIN (");
                 //Code for filter mapping
 
                 if (filter != null && filter.BedrijfNrs != null && filter.OrganisationNrs != null
                     && filter.BedrijfNrs.Count > 0 && filter.BedrijfNrs.Count == filter.OrganisationNrs.Count)
                 {
+                    expressionJoinPart.Append("INNER JOIN (");
 
                     for (int i = currentParametersIndex; i < filter.BedrijfNrs.Count; i++)
                     {
@@ -1019,16 +1019,16 @@ namespace TelvoLin.Code
                     }
 
                     expressionJoinPart.Append(" ) debcompsfilter on debcompsfilter.cdwerkgever = wg.cdwerkgever and debcompsfilter.cdorg = wg.cdorg");
-
-                    if (uitDienstDate != null && uitDienstDate != null)
-                    {
-                        expressionWherePart.Append(" AND wndv.uitdnst_dat > @UitDienstDate ");
-                        myCommand.Parameters.Add("UitDienstDate", SqlDbType.DateTime).Value = uitDienstDate.Value;
-                    }
                 }
                 else
                 {
                     currentParametersIndex = currentParametersIndex + 1;
+                }
+
+                if (uitDienstDate != null && uitDienstDate != null)
+                {
+                    expressionWherePart.Append(" AND wndv.uitdnst_dat > @UitDienstDate ");
+                    myCommand.Parameters.Add("UitDienstDate", SqlDbType.DateTime).Value = uitDienstDate.Value;
                 }
 
                 conn.Open();

@@ -734,14 +734,14 @@ namespace TelvoLin.Managers {
                         }
                     
                         filterCommandText.Append(") ");
-
-                        if (uitDienstDate.HasValue) {
-                            filterCommandText.Append(" AND wndv.uitdnst_dat > @UitDienstDate ");
-                            command.Parameters.Add("UitDienstDate", SqlDbType.DateTime).Value = uitDienstDate.Value;
-                        }
                     
                     } else {
                         StartIndex++;
+                    }
+
+                    if (uitDienstDate.HasValue) {
+                        filterCommandText.Append(" AND wndv.uitdnst_dat > @UitDienstDate ");
+                        command.Parameters.Add("UitDienstDate", SqlDbType.DateTime).Value = uitDienstDate.Value;
                     }
 
                     sqlCon.Open();

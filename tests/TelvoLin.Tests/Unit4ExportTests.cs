@@ -126,6 +126,17 @@ namespace TelvoLin.Tests
         }
 
         [Fact]
+        public void EmployeesReadWithoutCompanyFilterLeaveOutWhoLeftBeforeTheDate()
+        {
+            DataTable employees = null;
+            int currentParametersIndex = 0;
+            Assert.Empty(Dialogs.CloseMessageBoxes(() => employees = new Unit4DatabaseManager(WorkMode.Common).GetEmployeesWithFilter(
+                15.1m, database.ConnectionString("unit4"), "", new DateTime(2024, 7, 1), ref currentParametersIndex, null)));
+
+            Assert.Equal(new[] { "1001 1", "1001 2" }, employees.Rows.Cast<DataRow>().Select(row => row["bedrijfnr"] + " " + row["persnr"]));
+        }
+
+        [Fact]
         public void SelectionOfMoreCompaniesThanOneQueryTakesKeepsEveryEmployeesWageComponents()
         {
             // the employees are read in groups of companies; 1000/1001 ends the first group, 2000/2001 is in the second
